@@ -28,7 +28,7 @@ public class Bowling : MonoBehaviour
         {
             if (rotContr)
             {
-                // PingPong sweeps x between min and max; with -0.3 and 3, x runs from -0.3 to 2.7
+                // PingPong sweeps x between min and max; with -0.3 and 3, x runs from -0.3 to 3
                 // and back every 3.3 seconds.
                 transform.position = new Vector3(Mathf.PingPong(Time.time * 2, max - min) + min, transform.position.y, transform.position.z);
             }
