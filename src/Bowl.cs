@@ -14,7 +14,6 @@ public class Bowl : MonoBehaviour
     {
         // Only Space has an effect here; each press adds the same forward force, so the ball can
         // be pushed again while moving.
-        Quaternion a = transform.rotation;
         if (Input.GetKeyDown(KeyCode.Space))
         {
             GetComponent<Rigidbody>().AddForce(Vector3.forward * forceMag);

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 namespace UnityEngine
 {
     public class SerializeField : Attribute { }
-    public struct Quaternion { }
     public enum KeyCode { Space, UpArrow, RightArrow }
 
     public record struct Vector3(float x, float y, float z)
@@ -14,7 +13,7 @@ namespace UnityEngine
         public static Vector3 operator *(Vector3 v, float f) => new(v.x * f, v.y * f, v.z * f);
     }
 
-    public class Transform { public Vector3 position; public Quaternion rotation; }
+    public class Transform { public Vector3 position; }
     public class GameObject { public string tag; }
     public class Collision { public GameObject gameObject; }
     public class Rigidbody { public List<Vector3> forces = new(); public void AddForce(Vector3 force) => forces.Add(force); }
